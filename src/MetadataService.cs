@@ -37,7 +37,9 @@ namespace DBAmpNet.sfMetadata {
             object[] results = this.Invoke("listMetadata", new object[] {
                         queries,
                         asOfVersion});
-            return ((FileProperties[])(results[0]));
+            // No result element: null, as the .NET Framework serializer gives it (Mono's gives an empty array).
+            FileProperties[] result = ((FileProperties[])(results[0]));
+            return ((result == null || result.Length == 0) ? null : result);
         }
         
         /// <remarks/>

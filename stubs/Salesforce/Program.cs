@@ -82,13 +82,13 @@ namespace Salesforce
                 Send(context, "<soapenv:Fault><faultcode>sf:" + f.Code + "</faultcode><faultstring>" + Escape(f.Code + ": " + f.Message) + "</faultstring></soapenv:Fault>");
                 return;
             }
-            Send(context, "<" + call.LocalName + "Response>" + result + "</" + call.LocalName + "Response>");
+            Send(context, "<" + call.LocalName + "Response xmlns=\"" + Md + "\">" + result + "</" + call.LocalName + "Response>");
         }
 
         static void Send(HttpListenerContext context, string body)
         {
             byte[] b = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"UTF-8\"?><soapenv:Envelope xmlns:soapenv=\"" + Soap +
-                "\" xmlns=\"" + Md + "\" xmlns:sf=\"" + Md + "\"><soapenv:Body>" + body + "</soapenv:Body></soapenv:Envelope>");
+                "\" xmlns:sf=\"" + Md + "\"><soapenv:Body>" + body + "</soapenv:Body></soapenv:Envelope>");
             context.Response.ContentType = "text/xml; charset=utf-8";
             context.Response.ContentLength64 = b.Length;
             context.Response.OutputStream.Write(b, 0, b.Length);
