@@ -11,6 +11,7 @@ INSERT INTO sf_metadata (Name, Member) VALUES ('ApexClass', '*')
 INSERT INTO sf_metadata (Name, Member) VALUES ('CustomObject', 'Account')
 INSERT INTO sf_metadata (Name, Member) VALUES ('Layout', '*')
 INSERT INTO sf_metadata (Name, Member) VALUES ('ApexClass', 'MissingClass')
+INSERT INTO sf_metadata (Name, Member) VALUES ('ApexPage', 'Home')
 go
 -- The table of a List: a single row, the type and its folder or *.
 CREATE TABLE sf_list (Name nvarchar(255) NULL, Member nvarchar(max) NULL, MetadataXML xml NULL, Error nvarchar(max) NULL,

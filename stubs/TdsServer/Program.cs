@@ -33,7 +33,7 @@ namespace TdsServer
     class Connection
     {
         static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };   // SQL_Latin1_General_CP1_CI_AS
-        const ushort DoneMore = 0x01, DoneError = 0x02, DoneCount = 0x10, DoneAttn = 0x20;
+        const ushort DoneMore = 0x01, DoneError = 0x02, DoneCount = 0x10;
 
         readonly TcpClient client;
         readonly Stream stream;
@@ -60,7 +60,6 @@ namespace TdsServer
                         case 0x10: Login(message, reply); break;
                         case 0x01: Batch(message, reply); break;
                         case 0x03: Rpc(message, reply); break;
-                        case 0x06: Done(reply, 0xFD, DoneAttn, 0); break;
                         default: Done(reply, 0xFD, 0, 0); break;
                     }
                     WriteMessage(reply.ToArray());
@@ -179,32 +178,27 @@ namespace TdsServer
             byte type = m[p++];
             switch (type)
             {
-                case 0xE7: case 0xEF: case 0xA7: case 0xAF:   // nvarchar, nchar, varchar, char
+                case 0xE7: case 0xEF:   // nvarchar, nchar
                     ushort max = BitConverter.ToUInt16(m, p);
                     p += 2 + 5;
-                    Encoding e = type == 0xE7 || type == 0xEF ? Encoding.Unicode : Encoding.GetEncoding(1252);
-                    if (max == 0xFFFF) return Plp(m, ref p, e);
+                    if (max == 0xFFFF) return Plp(m, ref p);
                     ushort length = BitConverter.ToUInt16(m, p);
                     p += 2;
                     if (length == 0xFFFF) return null;
                     p += length;
-                    return e.GetString(m, p - length, length);
-                case 0xF1:   // xml
-                    if (m[p++] != 0) { p += 1 + m[p] * 2; p += 1 + m[p] * 2; p += 2 + BitConverter.ToUInt16(m, p) * 2; }
-                    return Plp(m, ref p, Encoding.Unicode);
-                case 0x68: case 0x26:   // bitn, intn
+                    return Encoding.Unicode.GetString(m, p - length, length);
+                case 0xF1:   // xml, with no schema
                     p++;
-                    int n = m[p++];
-                    long v = 0;
-                    for (int i = n - 1; i >= 0; i--) v = (v << 8) | m[p + i];
-                    p += n;
-                    if (n == 0) return null;
-                    return type == 0x68 ? (object)(v != 0) : v;
+                    return Plp(m, ref p);
+                case 0x68:   // bitn
+                    p += 2;
+                    if (m[p - 1] == 0) return null;
+                    return m[p++] != 0;
             }
             throw new NotSupportedException("parameter type 0x" + type.ToString("X2"));
         }
 
-        static string Plp(byte[] m, ref int p, Encoding e)
+        static string Plp(byte[] m, ref int p)
         {
             ulong total = BitConverter.ToUInt64(m, p);
             p += 8;
@@ -212,7 +206,7 @@ namespace TdsServer
             MemoryStream data = new MemoryStream();
             for (int n; (n = BitConverter.ToInt32(m, p)) != 0; p += n) { p += 4; data.Write(m, p, n); }
             p += 4;
-            return e.GetString(data.ToArray());
+            return Encoding.Unicode.GetString(data.ToArray());
         }
 
         void Execute(MemoryStream r, string text, Dictionary<string, object> parameters, bool rpc)

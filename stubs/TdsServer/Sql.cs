@@ -104,9 +104,9 @@ namespace TdsServer
                     tokens.Add(sb.ToString());
                     continue;
                 }
-                if (char.IsLetterOrDigit(c) || c == '_' || c == '@' || c == '#' || (c == '-' && i + 1 < s.Length && char.IsDigit(s[i + 1])))
+                if (char.IsLetterOrDigit(c) || c == '_' || c == '@' || c == '#')
                 {
-                    for (i++; i < s.Length && (char.IsLetterOrDigit(s[i]) || s[i] == '_' || s[i] == '@' || s[i] == '#' || s[i] == '$'); i++) { }
+                    for (i++; i < s.Length && (char.IsLetterOrDigit(s[i]) || s[i] == '_' || s[i] == '@' || s[i] == '#'); i++) { }
                     tokens.Add(s.Substring(start, i - start));
                     continue;
                 }
@@ -346,11 +346,6 @@ namespace TdsServer
             }
             string text = v is bool ? ((bool)v ? "1" : "0") : v.ToString();
             if (c.Type == "xml") return text.TrimStart('\uFEFF');
-            if (c.Length >= 0 && text.TrimEnd(' ').Length > c.Length)
-            {
-                if (!assign) return text;
-                throw new SqlError(8152, "String or binary data would be truncated.");
-            }
             return c.Type == "nchar" && assign ? text.PadRight(c.Length) : text;
         }
     }

@@ -171,13 +171,14 @@ namespace DBAmpNet.Tests
             Assert.All(rows, r => Assert.Null(r.Error));
             Assert.Contains("<ApexClass", rows.Single(r => r.Member == "AccountService" && !r.Wildcard).Xml);
 
-            Table("retrieve_listed", Columns, "Layout|*");
+            Table("retrieve_listed", Columns, "ApexClass|*");
             Assert.True(Run("List", "retrieve_listed", "SALESFORCE", out output), output);
             Exec("DELETE retrieve_listed WHERE Member = '*'");
+            Dictionary<string, string> listedIds = Rows("retrieve_listed").ToDictionary(r => r.Member, r => r.Id);
             Assert.True(Run("Retrieve", "retrieve_listed", "SALESFORCE", out output), output);
             rows = Rows("retrieve_listed");
-            Assert.Equal(3, rows.Count);
-            Assert.All(rows, r => { Assert.True(r.List); Assert.Contains("<Layout", r.Xml); });
+            Assert.Equal(2, rows.Count);
+            Assert.All(rows, r => { Assert.True(r.List); Assert.Contains("<ApexClass", r.Xml); Assert.Equal(listedIds[r.Member], r.Id); });
         }
 
         [Fact]
