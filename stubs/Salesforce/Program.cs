@@ -165,11 +165,11 @@ namespace Salesforce
             foreach (XmlNode t in types)
             {
                 string type = t.SelectSingleNode("m:name", ns).InnerText;
+                List<Component> all = Components(type, null);
                 package.Append("<types>");
                 foreach (XmlNode m in t.SelectNodes("m:members", ns))
                 {
                     package.Append("<members>" + Escape(m.InnerText) + "</members>");
-                    List<Component> all = Components(type, null);
                     List<Component> wanted = m.InnerText == "*" ? all : all.Where(c => c.FullName == m.InnerText).ToList();
                     if (wanted.Count == 0 && m.InnerText != "*")
                         messages.Append("<messages><fileName>package.xml</fileName><problem>" +

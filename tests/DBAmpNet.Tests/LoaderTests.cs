@@ -24,13 +24,17 @@ namespace DBAmpNet.Tests
             public bool List, Wildcard;
         }
 
+        static SqlConnection Open()
+        {
+            SqlConnection c = new SqlConnection("Data Source=" + Server + "; Initial Catalog=dbamp; Integrated Security=true;");
+            c.Open();
+            return c;
+        }
+
         static void Exec(string sql)
         {
-            using (SqlConnection c = new SqlConnection("Data Source=" + Server + "; Initial Catalog=dbamp; Integrated Security=true;"))
-            {
-                c.Open();
+            using (SqlConnection c = Open())
                 new SqlCommand(sql, c).ExecuteNonQuery();
-            }
         }
 
         // (Re)creates a table with the given columns and (Name, Member) rows, written "Name|Member".
@@ -52,17 +56,14 @@ namespace DBAmpNet.Tests
         static List<Row> Rows(string table)
         {
             List<Row> rows = new List<Row>();
-            using (SqlConnection c = new SqlConnection("Data Source=" + Server + "; Initial Catalog=dbamp; Integrated Security=true;"))
-            {
-                c.Open();
-                using (SqlDataReader r = new SqlCommand("SELECT Name, Member, MetadataXML, Error, Id, CreatedByList, CreatedByWildcard FROM " + table, c).ExecuteReader())
-                    while (r.Read())
-                        rows.Add(new Row
-                        {
-                            Name = r[0] as string, Member = r[1] as string, Xml = r[2] as string, Error = r[3] as string,
-                            Id = r[4] as string, List = r[5] as bool? == true, Wildcard = r[6] as bool? == true
-                        });
-            }
+            using (SqlConnection c = Open())
+            using (SqlDataReader r = new SqlCommand("SELECT Name, Member, MetadataXML, Error, Id, CreatedByList, CreatedByWildcard FROM " + table, c).ExecuteReader())
+                while (r.Read())
+                    rows.Add(new Row
+                    {
+                        Name = r[0] as string, Member = r[1] as string, Xml = r[2] as string, Error = r[3] as string,
+                        Id = r[4] as string, List = r[5] as bool? == true, Wildcard = r[6] as bool? == true
+                    });
             return rows;
         }
 
