@@ -226,9 +226,7 @@ namespace DBAmpNet
                     md.Url = _SFMetadataURI.ToString();
                     md.SessionHeaderValue = new sfMetadata.SessionHeader();
                     md.SessionHeaderValue.sessionId = _SessionId;
-                    SetupProxyIfNeeded();
-
-                    bRet = true;
+                    bRet = SetupProxyIfNeeded();
                 }
             }
             catch (Exception ex)
@@ -253,30 +251,37 @@ namespace DBAmpNet
                 return false;
             }
 
-            if (!RetrieveSessionProperties())
-            {
-                return false;
-            }
-
-            if (!VerfiyTableStructure())
-            {
-                return false;
-            }
-
-
-            bool bRetVal;
             try
             {
-                bRetVal = DoRetrieve();
-            }
-            catch (Exception ex)
-            {
-                WriteConsoleMessage("Error: Unhandled Exception while retrieving metadata.");
-                WriteConsoleMessage(ex.Message);
-                return false;
-            }
+                if (!RetrieveSessionProperties())
+                {
+                    return false;
+                }
 
-            return bRetVal;
+                if (!VerfiyTableStructure())
+                {
+                    return false;
+                }
+
+
+                bool bRetVal;
+                try
+                {
+                    bRetVal = DoRetrieve();
+                }
+                catch (Exception ex)
+                {
+                    WriteConsoleMessage("Error: Unhandled Exception while retrieving metadata.");
+                    WriteConsoleMessage(ex.Message);
+                    return false;
+                }
+
+                return bRetVal;
+            }
+            finally
+            {
+                _SQLConnection.Close();
+            }
         }
 
         public bool ListMetadata()
@@ -285,36 +290,43 @@ namespace DBAmpNet
             {
                 return false;
             }
-            WriteConsoleMessage("Connection to SQL successful.");
-
-            if (!RetrieveSessionProperties())
-            {
-                return false;
-            }
-
-            if (!VerfiyTableStructure())
-            {
-                return false;
-            }
-
-            bool bRetVal = false;
             try
             {
-                bRetVal = DoList();
-            }
-            catch (Exception ex)
-            {
-                WriteConsoleMessage("Error:: Unhandled Exception while listing metadata.");
-                if (ex.InnerException != null)
-                {
-                    WriteConsoleMessage(ex.InnerException.ToString());
-                }
-                WriteConsoleMessage( ex.StackTrace);
-                WriteConsoleMessage(ex.Message);
-                return false;
-            }
+                WriteConsoleMessage("Connection to SQL successful.");
 
-            return bRetVal;
+                if (!RetrieveSessionProperties())
+                {
+                    return false;
+                }
+
+                if (!VerfiyTableStructure())
+                {
+                    return false;
+                }
+
+                bool bRetVal = false;
+                try
+                {
+                    bRetVal = DoList();
+                }
+                catch (Exception ex)
+                {
+                    WriteConsoleMessage("Error:: Unhandled Exception while listing metadata.");
+                    if (ex.InnerException != null)
+                    {
+                        WriteConsoleMessage(ex.InnerException.ToString());
+                    }
+                    WriteConsoleMessage( ex.StackTrace);
+                    WriteConsoleMessage(ex.Message);
+                    return false;
+                }
+
+                return bRetVal;
+            }
+            finally
+            {
+                _SQLConnection.Close();
+            }
         }
         bool DoList()
         {
@@ -456,6 +468,7 @@ namespace DBAmpNet
             {
                 WriteConsoleMessage("Error: Unable to retrieve name and members from table.");
                 WriteConsoleMessage(ex.Message);
+                throw;
             }
             finally
             {
@@ -649,6 +662,7 @@ namespace DBAmpNet
                                 MetadataXMLIns.Value = mx;
                                 PIdIns.Value = rr.fileProperties[iIndex].id;
                                 InsertMetaDataCommand.ExecuteNonQuery();
+                                entryStream.Dispose();
 
                             }
                             iIndex += 1;
@@ -690,6 +704,7 @@ namespace DBAmpNet
                                 MetadataXMLUpd.Value = mx;
                                 PIdUpdMeta.Value = rr.fileProperties[iIndex].id;
                                 UpdateMetaDataCommand.ExecuteNonQuery();
+                                entryStream.Dispose();
                                 break;
                             }
 
@@ -783,8 +798,8 @@ namespace DBAmpNet
             while (!asyncResult.done)
             {
                 Thread.Sleep(waitTimeMilliSecs);
-                // exponential backoff
-                waitTimeMilliSecs *= 2;
+                // exponential backoff, at most a minute between polls
+                waitTimeMilliSecs = Math.Min(waitTimeMilliSecs * 2, 60 * ONE_SECOND);
                 if (poll++ > MAX_NUM_POLL_REQUESTS)
                 {
                     throw new Exception("Request timed out. " +
