@@ -363,7 +363,7 @@ namespace DBAmpNet
             }
 
             StringBuilder sb2 = new StringBuilder();
-            sb2.AppendFormat("Performing LIST for {0} - {1}", types[0].name.ToString(), types[0].members[0].ToString());
+            sb2.AppendFormat("Performing LIST for {0} - {1}", types[0].name, types[0].members[0]);
             WriteConsoleMessage(sb2.ToString());
 
             //******************* Call salesforce LIST method to get metadata
@@ -554,7 +554,7 @@ namespace DBAmpNet
             //**********************************************
 
             StringBuilder sb2 = new StringBuilder();
-            sb2.AppendFormat("Sending Retrieve package to {0}", md.Url.ToString());
+            sb2.AppendFormat("Sending Retrieve package to {0}", md.Url);
             WriteConsoleMessage(sb2.ToString());
             
             //******************* Call salesforce to run retrieve
@@ -806,8 +806,7 @@ namespace DBAmpNet
                           "If this is a large set of metadata components, " +
                           "ensure that MAX_NUM_POLL_REQUESTS is sufficient.");
                 }
-                sfMetadata.MetadataService mds = md;
-                asyncResult = mds.checkStatus(
+                asyncResult = md.checkStatus(
                         new String[] { asyncResult.id })[0];
             }
 
